@@ -259,7 +259,7 @@ namespace PKNet_DepotSystem
             try
             {
                 using (var client = new System.Net.WebClient())
-                using (var stream = client.OpenRead("http://203.0.113.10:3035/PKNet_WCFDownloadData/DownloadService.svc")) { return true; }
+                using (var stream = client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["PKNet_Service"])) { return true; }
             }
             catch
             {
@@ -393,6 +393,17 @@ namespace PKNet_DepotSystem
 
         private void HaulierEntry_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+
+            bool lProcess = true;
+
+            System.Windows.Forms.Form cForm = new SolvoRio.CELC_Class.TradingPartner.BPModule(BP_Type.HaulierH, ref lProcess);
+            if (lProcess == true)
+            {
+                SolvoRio.Library_Resources.RA_Tools.Win_Form.Open_TabForm(this, "Haulier", ref cForm, SolvoRio.Library_Resources.WinForm_Style.Pop_Up);
+            }
+
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         private void VesselID_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
