@@ -110,11 +110,29 @@ namespace DevExpress.XtraBars
     /// <summary>The skin gallery: a drop-down of the skin names that SkinHelper fills.</summary>
     public class SkinRibbonGalleryBarItem : BarItem
     {
-        public List<string> Skins { get; } = new List<string>();
+        readonly List<string> skins = new List<string>();
+        readonly List<ToolStripDropDownButton> galleries = new List<ToolStripDropDownButton>();
 
         public event Ribbon.GalleryItemClickEventHandler GalleryItemClick;
 
-        public void PickSkin(string name)
+        /// <summary>Adds skin names to the gallery, also where it already shows.</summary>
+        public void AddSkins(params string[] names)
+        {
+            skins.AddRange(names);
+            foreach (ToolStripDropDownButton gallery in galleries) AddItems(gallery, names);
+        }
+
+        void AddItems(ToolStripDropDownButton gallery, IEnumerable<string> names)
+        {
+            foreach (string skin in names)
+            {
+                string name = skin;
+                gallery.DropDownItems.Add(name, null, delegate { PickSkin(name); });
+            }
+        }
+
+        /// <summary>Applies the skin, then tells of the pick with the item's caption.</summary>
+        void PickSkin(string name)
         {
             LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(name);
             if (GalleryItemClick != null)
@@ -123,13 +141,10 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateView(bool inMenu)
         {
-            ToolStripDropDownButton view = new ToolStripDropDownButton();
-            foreach (string skin in Skins)
-            {
-                string name = skin;
-                view.DropDownItems.Add(name, null, delegate { PickSkin(name); });
-            }
-            return Bind(view, true);
+            ToolStripDropDownButton gallery = new ToolStripDropDownButton();
+            galleries.Add(gallery);
+            AddItems(gallery, skins);
+            return Bind(gallery, true);
         }
     }
 

@@ -26,8 +26,8 @@ namespace DevExpress.XtraBars.Helpers
     {
         public static void InitSkinGallery(SkinRibbonGalleryBarItem galleryItem, bool useBonusSkins)
         {
-            galleryItem.Skins.AddRange(new[] { "Default", "Blue", "Black", "Silver" });
-            if (useBonusSkins) galleryItem.Skins.AddRange(new[] { "Summer", "Winter" });
+            galleryItem.AddSkins("Default", "Blue", "Black", "Silver");
+            if (useBonusSkins) galleryItem.AddSkins("Summer", "Winter");
         }
     }
 }
