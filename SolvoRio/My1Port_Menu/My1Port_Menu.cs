@@ -124,8 +124,8 @@ namespace SolvoRio.CELC_Class.TradingPartner
             Grid.SelectionChanged += delegate
             {
                 if (Grid.CurrentRow == null || Grid.CurrentRow.IsNewRow) return;
-                txtCode.Text = Grid.CurrentRow.Cells["Code"].Value.ToString();
-                txtName.Text = Grid.CurrentRow.Cells["Name"].Value.ToString();
+                txtCode.Text = System.Convert.ToString(Grid.CurrentRow.Cells["Code"].Value);
+                txtName.Text = System.Convert.ToString(Grid.CurrentRow.Cells["Name"].Value);
             };
             Add_Button("Save", delegate
             {
