@@ -8,11 +8,6 @@ using Xunit;
 /// <summary>Issue 4: documents, bookings and container movements, Import and Export.</summary>
 public class ImportExportTests
 {
-    static string[] Column(DataTable table, string column)
-    {
-        return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
-    }
-
     static void Booking(string DocNo, string ContainerNo, string ExpectedDate)
     {
         Depot.Sql("SystemDB", "insert into Booking (DocNo, BookingNo, ContainerNo, ExpectedDate) values (@p0, @p1, @p2, @p3)", DocNo, "BK" + DocNo, ContainerNo, ExpectedDate);
@@ -33,12 +28,12 @@ public class ImportExportTests
             depot.Profile("DEPOT01", "pk2017");
             depot.Click(handler);
             DownloadDoc_Form screen = (DownloadDoc_Form)depot.Child("Download Documents");
-            Assert.Equal(new[] { "D0001", "D0002" }, Column(screen.Table, "DocNo"));
+            Assert.Equal(new[] { "D0001", "D0002" }, Depot.Column(screen.Table, "DocNo"));
 
             Assert.Equal("Download Documents: 2 document(s) downloaded.", Depot.Press(screen, "Download").Single());
-            Assert.Equal(new[] { "D0001", "D0002" }, Column(Depot.Rows("SystemDB", "select * from Booking order by DocNo"), "DocNo"));
+            Assert.Equal(new[] { "D0001", "D0002" }, Depot.Column(Depot.Rows("SystemDB", "select * from Booking order by DocNo"), "DocNo"));
             Assert.Equal("OSLU1234565", Depot.Rows("SystemDB", "select ContainerNo from Booking where DocNo = 'D0001'").Rows[0][0]);
-            Assert.Equal(new[] { "Downloaded", "Downloaded", "Downloaded", "Pending" }, Column(depot.Held("Document"), "Status"));
+            Assert.Equal(new[] { "Downloaded", "Downloaded", "Downloaded", "Pending" }, Depot.Column(depot.Held("Document"), "Status"));
             Assert.Empty(screen.Table.Rows);
             Assert.Equal("Download Documents: No document for download.", Depot.Press(screen, "Download").Single());
         }
@@ -65,7 +60,7 @@ public class ImportExportTests
             Booking("D0002", "BPLU7654321", "2026-12-16");
             Booking("D0001", "OSLU1234565", "2026-12-15");
             depot.Click("BookingList_MenuItem_ItemClick");
-            Assert.Equal(new[] { "D0001", "D0002" }, Column(depot.Child("Booking Listing").Table, "DocNo"));
+            Assert.Equal(new[] { "D0001", "D0002" }, Depot.Column(depot.Child("Booking Listing").Table, "DocNo"));
         }
     }
 
@@ -104,11 +99,11 @@ public class ImportExportTests
             Movement("TGHU0000001", MoveType == "IN" ? "OUT" : "IN", "N");
             depot.Click(handler);
             List_Form screen = depot.Child(caption);
-            Assert.Equal(new[] { "OSLU1234565" }, Column(screen.Table, "ContainerNo"));
+            Assert.Equal(new[] { "OSLU1234565" }, Depot.Column(screen.Table, "ContainerNo"));
 
             Assert.Equal(caption + ": 1 record(s) submitted.", Depot.Press(screen, "Submit").Single());
             Assert.Equal(new object[] { "OSLU1234565", MoveType, "2026-12-14", "", "" }, depot.Held("ContainerStatus").Rows.Cast<DataRow>().Single().ItemArray);
-            Assert.Equal(new[] { "Y", "Y", "N" }, Column(Depot.Rows("SystemDB", "select Uploaded from CT_Record"), "Uploaded"));
+            Assert.Equal(new[] { "Y", "Y", "N" }, Depot.Column(Depot.Rows("SystemDB", "select Uploaded from CT_Record"), "Uploaded"));
             Assert.Empty(screen.Table.Rows);
         }
     }
@@ -136,7 +131,7 @@ public class ImportExportTests
             Movement("OSLU1234565", "IN", "N");
             Movement("OSLU1234565", "OUT", "Y");
             depot.Click(handler);
-            Assert.Equal(MoveTypes, Column(depot.Child(caption).Table, "MoveType"));
+            Assert.Equal(MoveTypes, Depot.Column(depot.Child(caption).Table, "MoveType"));
         }
     }
 
@@ -150,9 +145,9 @@ public class ImportExportTests
             Movement("OSLU1234565", "IN", "Y");
             depot.Click("eCTTracking_MenuItem_ItemClick");
             DataTable tracking = depot.Child("eContainer Tracking").Table;
-            Assert.Equal(new[] { "BKD0001", "BKD0002" }, Column(tracking, "BookingNo"));
-            Assert.Equal(new[] { "IN", "" }, Column(tracking, "MoveType"));
-            Assert.Equal(new[] { "Y", "" }, Column(tracking, "Uploaded"));
+            Assert.Equal(new[] { "BKD0001", "BKD0002" }, Depot.Column(tracking, "BookingNo"));
+            Assert.Equal(new[] { "IN", "" }, Depot.Column(tracking, "MoveType"));
+            Assert.Equal(new[] { "Y", "" }, Depot.Column(tracking, "Uploaded"));
         }
     }
 
@@ -171,7 +166,7 @@ public class ImportExportTests
             List_Form screen = depot.Child("Daily Expected Return Container");
             Depot.All<DateTimePicker>(screen).Single().Value = new System.DateTime(2026, 12, 15);
             Depot.Press(screen, "Search");
-            Assert.Equal(new[] { "D0002", "D0003" }, Column(screen.Table, "DocNo"));
+            Assert.Equal(new[] { "D0002", "D0003" }, Depot.Column(screen.Table, "DocNo"));
         }
     }
 }

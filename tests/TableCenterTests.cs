@@ -7,11 +7,6 @@ using Xunit;
 /// <summary>Issue 5: SCN, business partners and code tables, from the service and by hand.</summary>
 public class TableCenterTests
 {
-    static string[] Column(DataTable table, string column)
-    {
-        return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
-    }
-
     [Fact]
     public void SCNDownload_ReplacesTheSCNRows_AndSchedulesThemByETA()
     {
@@ -20,12 +15,12 @@ public class TableCenterTests
             depot.Profile("DEPOT01", "pk2017");
             Depot.Sql("TableDB", "insert into SCN (SCNNo, ETA) values ('SCN25999', '2025-01-01')");
             depot.Click("SCNDownload_MenuItem_ItemClick");
-            Assert.Equal(new[] { "SCN26001", "SCN26002", "SCN26003" }, Column(depot.Child("SCN Download").Table, "SCNNo"));
-            Assert.Equal(new[] { "SCN26002", "SCN26001", "SCN26003" }, Column(Depot.Rows("TableDB", "select * from SCN"), "SCNNo"));
+            Assert.Equal(new[] { "SCN26001", "SCN26002", "SCN26003" }, Depot.Column(depot.Child("SCN Download").Table, "SCNNo"));
+            Assert.Equal(new[] { "SCN26002", "SCN26001", "SCN26003" }, Depot.Column(Depot.Rows("TableDB", "select * from SCN"), "SCNNo"));
 
             Depot.Sql("TableDB", "update SCN set ETA = '2026-12-30' where SCNNo = 'SCN26001'");
             depot.Click("SCNSchedule_MenuItem_ItemClick");
-            Assert.Equal(new[] { "SCN26002", "SCN26003", "SCN26001" }, Column(depot.Child("SCN Schedule").Table, "SCNNo"));
+            Assert.Equal(new[] { "SCN26002", "SCN26003", "SCN26001" }, Depot.Column(depot.Child("SCN Schedule").Table, "SCNNo"));
         }
     }
 
@@ -40,8 +35,8 @@ public class TableCenterTests
             depot.Profile("DEPOT01", "pk2017");
             Depot.Sql("TableDB", "insert into " + table + " (Code, Name) values ('OLD1', 'Old partner')");
             depot.Click(handler);
-            Assert.Equal(codes.Split(','), Column(depot.Child(caption).Table, "Code"));
-            Assert.Equal(codes.Split(','), Column(Depot.Rows("TableDB", "select * from " + table + " order by Code"), "Code"));
+            Assert.Equal(codes.Split(','), Depot.Column(depot.Child(caption).Table, "Code"));
+            Assert.Equal(codes.Split(','), Depot.Column(Depot.Rows("TableDB", "select * from " + table + " order by Code"), "Code"));
         }
     }
 
@@ -55,7 +50,7 @@ public class TableCenterTests
             Depot.Sql("TableDB", "insert into TransportCompany (Code, Name) values ('OLD1', 'Old partner')");
             depot.Click("DownloadHaulier_MenuItem_ItemClick");
             Assert.Equal("Haulier List: Fail to download from PKNet server!", reply.Seen.Single());
-            Assert.Equal(new[] { "OLD1" }, Column(Depot.Rows("TableDB", "select * from TransportCompany"), "Code"));
+            Assert.Equal(new[] { "OLD1" }, Depot.Column(Depot.Rows("TableDB", "select * from TransportCompany"), "Code"));
         }
     }
 
@@ -75,11 +70,11 @@ public class TableCenterTests
             Depot.Sql("TableDB", "insert into CodeTable (Source, Category, Code) values ('PKN', 'CTStatus', 'OLD'), ('MY1', 'CTSize', '45HC')");
             depot.Click("CodeDownload_MenuItem_ItemClick");
             List_Form screen = depot.Child("Table Center Download ");
-            Assert.Equal(new[] { "OLD" }, Column(screen.Table, "Code"));
+            Assert.Equal(new[] { "OLD" }, Depot.Column(screen.Table, "Code"));
 
             Assert.Equal("Code Download: 3 code(s) downloaded.", Depot.Press(screen, "Download").Single());
-            Assert.Equal(new[] { "20GP", "AV", "DV" }, Column(screen.Table, "Code"));
-            Assert.Equal(new[] { "20GP", "45HC", "AV", "DV" }, Column(Depot.Rows("TableDB", "select Code from CodeTable order by Code"), "Code"));
+            Assert.Equal(new[] { "20GP", "AV", "DV" }, Depot.Column(screen.Table, "Code"));
+            Assert.Equal(new[] { "20GP", "45HC", "AV", "DV" }, Depot.Column(Depot.Rows("TableDB", "select Code from CodeTable order by Code"), "Code"));
         }
     }
 
@@ -94,7 +89,7 @@ public class TableCenterTests
             Depot.Sql("TableDB", "insert into " + table + " (Code, Name) values ('P01', 'First')");
             depot.Click(handler);
             List_Form screen = depot.Child(caption);
-            Assert.Equal(new[] { "P01" }, Column(screen.Table, "Code"));
+            Assert.Equal(new[] { "P01" }, Depot.Column(screen.Table, "Code"));
             TextBox[] boxes = Depot.All<TextBox>(screen).ToArray();
 
             Assert.Equal(caption + ": Code is blank!", Depot.Press(screen, "Save").Single());
@@ -104,11 +99,11 @@ public class TableCenterTests
             boxes[0].Text = "P01";
             boxes[1].Text = "First renamed";
             Depot.Press(screen, "Save");
-            Assert.Equal(new[] { "First renamed", "Second" }, Column(screen.Table, "Name"));
+            Assert.Equal(new[] { "First renamed", "Second" }, Depot.Column(screen.Table, "Name"));
 
             boxes[0].Text = "P02";
             Depot.Press(screen, "Delete");
-            Assert.Equal(new[] { "P01" }, Column(Depot.Rows("TableDB", "select * from " + table), "Code"));
+            Assert.Equal(new[] { "P01" }, Depot.Column(Depot.Rows("TableDB", "select * from " + table), "Code"));
         }
     }
 }

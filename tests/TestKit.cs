@@ -86,6 +86,11 @@ public sealed class Depot : IDisposable
         Click("Load_PKNetParameter");
     }
 
+    public static string[] Column(DataTable table, string column)
+    {
+        return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+    }
+
     public DataTable Held(string table)
     {
         return Service.Tables.Tables[table];
