@@ -22,10 +22,11 @@ public sealed class Depot : IDisposable
 {
     public readonly PKNetServer.Server Service = new PKNetServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"));
     public MainCenter Main;
+    readonly string folder;
 
     public Depot(bool lSync = true)
     {
-        string folder = Path.Combine(Path.GetTempPath(), "depot-" + Guid.NewGuid().ToString("N"));
+        folder = Path.Combine(Path.GetTempPath(), "depot-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         AppDomain.CurrentDomain.SetData("DataDirectory", folder + "/");
         if (lSync) Assert.True(new Database_Sync().Sync_Database());
@@ -38,6 +39,7 @@ public sealed class Depot : IDisposable
         Service.Stop();
         foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
         Main.Dispose();
+        Directory.Delete(folder, true);
     }
 
     public void Restart()
