@@ -13,8 +13,6 @@ namespace SqlServerStub
         public static readonly SqlStubFactory Instance = new SqlStubFactory();
 
         public override DbConnection CreateConnection() { return new SqlStubConnection(); }
-        public override DbCommand CreateCommand() { return new SqlStubCommand(new SqliteCommand()); }
-        public override DbParameter CreateParameter() { return new SqliteParameter(); }
     }
 
     public sealed class SqlStubConnection : DbConnection
