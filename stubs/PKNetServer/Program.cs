@@ -5,8 +5,9 @@
 //   GET  {service}                      200: the connection check
 //   GET  {service}/{Table}?OnlineID=..&UserID=..&Password=..&{Column}={Value}..
 //        401 for an unknown account, else the rows whose named columns hold the values
-//   POST {service}/{Table}?... with a DataSet XML body: each row replaces the held row with the
-//        same first-column value, or is added
+//   POST {service}/{Table}?... with a DataSet XML body: in a table loaded from data/ (Document) each
+//        row replaces the held row with the same first-column value, or is added; a table that is
+//        only received (ContainerStatus) keeps every row posted, each one movement
 //   {Table} License: 403, always
 using System;
 using System.Data;
@@ -21,6 +22,7 @@ namespace PKNetServer
     public class Server
     {
         public readonly DataSet Tables = new DataSet();
+        readonly string[] loaded;
         readonly HttpListener listener = new HttpListener();
         string basePath;
 
@@ -32,6 +34,7 @@ namespace PKNetServer
                 ds.ReadXml(file);
                 Tables.Merge(ds);
             }
+            loaded = Tables.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray();
         }
 
         /// <summary>Serves at the service address, e.g. http://127.0.0.1:3035/PKNet_WCFDownloadData/DownloadService.svc.</summary>
@@ -105,7 +108,7 @@ namespace PKNetServer
             DataTable held = Tables.Tables[rows.TableName];
             foreach (DataRow row in rows.Rows)
             {
-                DataRow old = held.Rows.Cast<DataRow>().FirstOrDefault(r => r[0].ToString() == row[0].ToString());
+                DataRow old = !loaded.Contains(held.TableName) ? null : held.Rows.Cast<DataRow>().FirstOrDefault(r => r[0].ToString() == row[0].ToString());
                 if (old == null) { held.ImportRow(row); continue; }
                 foreach (DataColumn column in rows.Columns)
                 {
