@@ -27,7 +27,7 @@ namespace SolvoRio.PKNet.ProfileClass
             return Send(Table, Filters, null, out Result);
         }
 
-        /// <summary>Each row replaces the service's row with the same first column, or is added.</summary>
+        /// <summary>Posts the rows to the service's table of the same name.</summary>
         public static int Post_Table(DataTable Rows)
         {
             DataTable Result;

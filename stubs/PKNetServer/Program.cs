@@ -106,9 +106,10 @@ namespace PKNetServer
         {
             if (!Tables.Tables.Contains(rows.TableName)) Tables.Tables.Add(rows.Clone());
             DataTable held = Tables.Tables[rows.TableName];
+            bool keyed = loaded.Contains(rows.TableName);
             foreach (DataRow row in rows.Rows)
             {
-                DataRow old = !loaded.Contains(held.TableName) ? null : held.Rows.Cast<DataRow>().FirstOrDefault(r => r[0].ToString() == row[0].ToString());
+                DataRow old = keyed ? held.Rows.Cast<DataRow>().FirstOrDefault(r => r[0].ToString() == row[0].ToString()) : null;
                 if (old == null) { held.ImportRow(row); continue; }
                 foreach (DataColumn column in rows.Columns)
                 {
