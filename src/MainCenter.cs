@@ -119,8 +119,9 @@ namespace PKNet_DepotSystem
             barStaticItem_Version.Caption = "Ver. - 3.22";
 
             // The update prompt appears on every start, before the profile loads. Choosing Yes
-            // launches the updater and closes this window.
+            // launches the updater and closes this window, and the rest of the start is skipped.
             StartUpdateManager();
+            if (this.IsDisposed) return;
 
             // This loads the online ID and password that the check below needs. Keep it before the
             // background job starts.
@@ -208,21 +209,29 @@ namespace PKNet_DepotSystem
         private void AlertNotification()
         {
             lInternetConnection = CheckForInternetConnection();
+            // This runs on the background worker's thread, so the status bar and the warning are
+            // changed and shown through the window's own thread.
             if (lInternetConnection == false)
             {
-                lblInternetCon.Glyph = PKNet_DepotSystem.Properties.Resources.Network_Globe_Disconnected_icon;
-                lblInternetCon.Caption = "No Internet Connection";
+                this.Invoke((MethodInvoker)delegate
+                {
+                    lblInternetCon.Glyph = PKNet_DepotSystem.Properties.Resources.Network_Globe_Disconnected_icon;
+                    lblInternetCon.Caption = "No Internet Connection";
+                });
             }
             else
             {
-                lblInternetCon.Glyph = PKNet_DepotSystem.Properties.Resources.Globe_Internet_icon;
-                lblInternetCon.Caption = "Good Internet Connection";
+                this.Invoke((MethodInvoker)delegate
+                {
+                    lblInternetCon.Glyph = PKNet_DepotSystem.Properties.Resources.Globe_Internet_icon;
+                    lblInternetCon.Caption = "Good Internet Connection";
+                });
 
                 // Connected but without an online ID, the user is warned instead of the server
                 // being queried.
                 if (SolvoRio.PKNet.ProfileClass.PKNet_UserProfile.PKNet_OnlineID == "")
                 {
-                    MessageBox.Show("Online ID, User ID / Password is blank!  Please setting company profile before upload or download from server!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.Invoke((MethodInvoker)delegate { MessageBox.Show("Online ID, User ID / Password is blank!  Please setting company profile before upload or download from server!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning); });
                 }
                 else
                 {
@@ -238,12 +247,15 @@ namespace PKNet_DepotSystem
             lInternetConnection = CheckForInternetConnection();
             if (lInternetConnection == false)
             {
-                lblInternetCon.Glyph = PKNet_DepotSystem.Properties.Resources.Network_Globe_Disconnected_icon;
-                lblInternetCon.Caption = "No Internet Connection";
+                this.Invoke((MethodInvoker)delegate
+                {
+                    lblInternetCon.Glyph = PKNet_DepotSystem.Properties.Resources.Network_Globe_Disconnected_icon;
+                    lblInternetCon.Caption = "No Internet Connection";
+                });
             }
             else if (SolvoRio.PKNet.ProfileClass.PKNet_UserProfile.PKNet_OnlineID == "")
             {
-                MessageBox.Show("Online ID, User ID / Password is blank!  Please setting company profile before upload or download from server!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.Invoke((MethodInvoker)delegate { MessageBox.Show("Online ID, User ID / Password is blank!  Please setting company profile before upload or download from server!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning); });
             }
             else
             {

@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -100,6 +102,19 @@ public class ControlMenuTests
             Assert.Equal("Good Internet Connection", depot.Field<BarButtonItem>("lblInternetCon").Caption);
             Assert.Equal(new[] { Path.Combine("updater", "PKNet_Report.dll") }, Directory.GetFiles("updater", "*.dll"));
             Assert.Equal("PKNet report module 1.0.2", File.ReadAllText(Path.Combine("updater", "PKNet_Report.dll")));
+
+            // With the Online ID cleared, the next tick warns from the window's own thread.
+            BackgroundWorker worker = depot.Field<BackgroundWorker>("backgroundWorker1");
+            Depot.Pump(() => !worker.IsBusy);
+            depot.Profile("", "pk2017");
+            int thread = 0;
+            using (Answers reply = new Answers(form => { thread = Environment.CurrentManagedThreadId; form.DialogResult = DialogResult.OK; }))
+            {
+                depot.Click("timer1_Tick");
+                Depot.Pump(() => reply.Seen.Count == 2 && !worker.IsBusy);
+                Assert.Equal("Login", reply.Seen[0].Split(':')[0]);
+            }
+            Assert.Equal(Environment.CurrentManagedThreadId, thread);
         }
     }
 

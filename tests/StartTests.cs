@@ -32,10 +32,12 @@ public class StartTests
     {
         string log = Path.Combine("updater", "RAUpdate_MainShell.log");
         File.Delete(log);
-        using (Depot depot = new Depot())
-        using (new Answers(Answers.Yes))
+        using (Depot depot = new Depot(false))
+        using (Answers reply = new Answers(Answers.Yes))
         {
             depot.Click(handler);
+            // The closed window goes no further: no DB Structure Sync dialog for the new database.
+            Assert.Single(reply.Seen);
 
             Depot.Pump(() => File.Exists(log));
             Assert.Equal("PKN_DP2017;PKNet Deport System;" + Application.StartupPath, File.ReadAllText(log).Trim());

@@ -60,6 +60,8 @@ public sealed class Depot : IDisposable
     {
         using (Answers reply = new Answers(answers))
         {
+            // Shown by the program, the window has its handle before Load runs.
+            IntPtr handle = Main.Handle;
             Click("MainCenter_Load");
             return reply.Seen;
         }
