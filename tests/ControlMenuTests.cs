@@ -8,7 +8,7 @@ using SolvoRio.Library_Menu;
 using SolvoRio.PKNet.ProfileClass;
 using Xunit;
 
-/// <summary>Issue 3: the application menu and the background check against the PKNet service.</summary>
+/// <summary>The application menu and the background check against the PKNet service.</summary>
 public class ControlMenuTests
 {
     static void Fill(List_Form screen, params string[] values)

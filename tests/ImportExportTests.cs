@@ -5,7 +5,7 @@ using SolvoRio.Library_Menu;
 using SolvoRio.PKNet_Depot.DownloadDoc;
 using Xunit;
 
-/// <summary>Issue 4: documents, bookings and container movements, Import and Export.</summary>
+/// <summary>Documents, bookings and container movements, Import and Export.</summary>
 public class ImportExportTests
 {
     static void Booking(string DocNo, string ContainerNo, string ExpectedDate)

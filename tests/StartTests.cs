@@ -7,7 +7,7 @@ using DevExpress.XtraBars.Ribbon;
 using SolvoRio.Library_Resources.RA_Tools;
 using Xunit;
 
-/// <summary>Issue 2: the start, the DB structure sync, the skin, Delete All Haulier, Close Appl.</summary>
+/// <summary>The start, the DB structure sync, the skin, Delete All Haulier, Close Appl.</summary>
 public class StartTests
 {
     [Fact]

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using SolvoRio.Library_Menu;
 using Xunit;
 
-/// <summary>Issue 5: SCN, business partners and code tables, from the service and by hand.</summary>
+/// <summary>SCN, business partners and code tables, from the service and by hand.</summary>
 public class TableCenterTests
 {
     [Fact]
