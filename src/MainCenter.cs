@@ -168,7 +168,7 @@ namespace PKNet_DepotSystem
 
         private string Get_DLLVersion()
         {
-            string chgReason = "";
+            string DLL_Version = "";
 
             // Only the first row is read. The version is taken from its DLL_Control column,
             // trimmed of spaces.
@@ -177,15 +177,15 @@ namespace PKNet_DepotSystem
             // must run after that method.
             if (!Table_DBConnect.DBConnect.GetTableRecords("DLL_Version", strSQL, ref DBDataset))
             {
-                return chgReason;
+                return DLL_Version;
             }
 
             if (DBDataset.Tables["DLL_Version"].Rows.Count > 0)
             {
-                chgReason = DBDataset.Tables["DLL_Version"].Rows[0]["DLL_Control"].ToString().Trim();
+                DLL_Version = DBDataset.Tables["DLL_Version"].Rows[0]["DLL_Control"].ToString().Trim();
             }
 
-            return chgReason;
+            return DLL_Version;
         }
 
 
