@@ -236,8 +236,7 @@ namespace PKNet_DepotSystem
                 else
                 {
                     // iPendingDoc is passed by ref and receives the number of documents waiting.
-                    // The returned flag is not used here.
-                    bool lFlag = SolvoRio.PKNet_Depot.Download_DBClass.Notification_Class.Download_PendingDoc(ref iPendingDoc);
+                    SolvoRio.PKNet_Depot.Download_DBClass.Notification_Class.Download_PendingDoc(ref iPendingDoc);
                 }
             }
         }
@@ -262,7 +261,7 @@ namespace PKNet_DepotSystem
                 //---- Download latest DLL version if found different
                 string chgType = "CDS_7.55";
                 // The change type string is passed unchanged to the DLL list check.
-                bool lFlag = SolvoRio.UpdateManager.Check_DLLVersion.Download_DLLVersion.GetDLL_List(chgType);
+                SolvoRio.UpdateManager.Check_DLLVersion.Download_DLLVersion.GetDLL_List(chgType);
             }
         }
 
