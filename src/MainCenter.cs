@@ -144,10 +144,10 @@ namespace PKNet_DepotSystem
             // start, before the comparison below.
             SolvoRio.Library_Resources.GlobalParameter.Appl_Version = "14.0.1403.261";
 
-            // When the installed DLL reports this exact version, the sync dialog is always shown.
-            // Otherwise it is shown only when the DLL_Control value stored in the database differs
-            // from the installed version.
-            if (Old_Verion == "14.0.1403.261")
+            // When the installed DLL reports the application version, the sync dialog is always
+            // shown. Otherwise it is shown only when the DLL_Control value stored in the database
+            // differs from the installed version.
+            if (Old_Verion == SolvoRio.Library_Resources.GlobalParameter.Appl_Version)
             {
                 System.Windows.Forms.Form DBSync = new SolvoRio.PKNet_Tools.DBSync.Database_Sync();
                 DBSync.ShowDialog();
